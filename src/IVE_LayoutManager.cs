@@ -7,6 +7,16 @@ namespace Aldebex
 {
 	public partial class IVE_LayoutManager : IDisposable
 	{
+		public IVE_LayoutManager()
+		{
+			this._viewsInLayout = new List<IV_CV>();
+		}
+
+		~IVE_LayoutManager()
+		{
+			this.Dispose(false);
+		}
+
 		/// <summary>
 		/// Frees each non-null native view and nulls its slot, then clears the list. An empty list
 		/// skips the loop.
@@ -46,11 +56,27 @@ namespace Aldebex
 			GC.KeepAlive(this);
 		}
 
+		public unsafe void SetLayout(int layout)
+		{
+			this.DeleteLayout();
+			for (int i = 0; i < layout; i++)
+			{
+				this.AddView((IVE_CameraView*)NativeMemory.AllocZeroed(408));
+			}
+			this._currentLayout = layout;
+			GC.KeepAlive(this);
+		}
+
 		public int GetViewCount()
 		{
 			int count = this._viewsInLayout.Count;
 			GC.KeepAlive(this);
 			return count;
+		}
+
+		private void FreeResources(bool disposing)
+		{
+			this.DeleteLayout();
 		}
 
 		private void DisposeManaged()
