@@ -31,7 +31,7 @@ namespace Aldebex
 					IVE_CameraView* v = this._viewsInLayout[i].v;
 					if (v != null)
 					{
-						Module1.blf(v);
+						Module1.DestroyCameraView(v);
 						Module1.delete((void*)v, 408UL);
 					}
 					this._viewsInLayout[i] = null;

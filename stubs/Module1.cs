@@ -6,7 +6,7 @@ namespace Aldebex
 	internal static unsafe class Module1
 	{
 		// The native camera view's destructor: the renderer resources it would release are not rebuilt.
-		internal static void blf(IVE_CameraView* view)
+		internal static void DestroyCameraView(IVE_CameraView* view)
 		{
 		}
 
