@@ -32,7 +32,7 @@ namespace Aldebex
 					if (v != null)
 					{
 						Module1.DestroyCameraView(v);
-						Module1.delete((void*)v, 408UL);
+						Module1.delete(v, 408UL);
 					}
 					this._viewsInLayout[i] = null;
 					i++;
